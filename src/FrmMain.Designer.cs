@@ -1,4 +1,3 @@
-using QRCodeGenerator.Properties;
 using System.Windows.Forms;
 
 namespace QRCodeGenerator

@@ -9,6 +9,8 @@ namespace QRCodeGenerator
 	using System.Collections.Generic;
 	using System.Linq;
 	using System.Text;
+	using QRCoder;
+	using QRCodeGenerator.XMLConfig;
 	#endregion
 	public partial class FrmMain : Form
 	{
@@ -100,7 +102,7 @@ namespace QRCodeGenerator
 			}
 
 			// Extrae y almacena el ícono usando FileIconExtractor
-			Icon ico = FileIconExtractor.GetIcon(filePath, large: true);
+			Icon ico = FileIconExtractor.GetIcon(filePath, smallIcon: false);
 			if (ico != null)
 			{
 				try { _fileIcons.Images.Add(filePath, ico); } catch { }
@@ -124,6 +126,276 @@ namespace QRCodeGenerator
 			listFiles.View = View.SmallIcon;
 		}
 		#endregion // FILE HISTORY
+
+		#region ++++++++++++++++++++++++++++++ MENUS ++++++++++++++++++++++++++++++
+
+		private void LoadMenu_Click(object sender, EventArgs e)
+		{
+			using (OpenFileDialog ofd = new OpenFileDialog())
+			{
+				ofd.Filter = "XML Files (*.xml)|*.xml";
+				ofd.Title = "Load QR Code Values";
+				if (ofd.ShowDialog() == DialogResult.OK)
+				{
+					LoadValues(ofd.FileName);
+				}
+			}
+		}
+
+		private void LoadValues(string filePath)
+		{
+			PrivateXmlConfig config = new PrivateXmlConfig();
+			if (config.LoadFromFile(filePath) != 0 || !int.TryParse(config.GetValue("Section"), out int section)
+				|| section < 0 || section >= cmbContent.Items.Count)
+			{
+				MessageBox.Show(ForAllUnits._BOX_LOAD_VALUES, ForAllUnits._BOX_ERR, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return;
+			}
+
+			cmbContent.SelectedIndex = section;
+			foreach (Control ctrl in SectionInputs(SelectedSection()))
+			{
+				string value = config.GetValue(ctrl.Name);
+				if (ctrl is ComboBox cmb)
+				{
+					cmb.SelectedIndex = int.TryParse(value, out int index) ? index : -1;
+				}
+				else if (ctrl is DateTimePicker dtp)
+				{
+					dtp.Value = DateTime.TryParse(value, out DateTime date) ? date : DateTime.Today;
+				}
+				else
+				{
+					ctrl.Text = value;
+				}
+			}
+			AddToFileHistory(filePath);
+		}
+
+		private void SaveMenu_Click(object sender, EventArgs e)
+		{
+			using (SaveFileDialog sfd = new SaveFileDialog())
+			{
+				sfd.Filter = "XML Files (*.xml)|*.xml";
+				sfd.Title = "Save QR Code Values";
+				sfd.FileName = "QR Code values.xml";
+				if (sfd.ShowDialog() == DialogResult.OK)
+				{
+					SaveValues(sfd.FileName);
+				}
+			}
+		}
+
+		private void SaveValues(string filePath)
+		{
+			PrivateXmlConfig config = new PrivateXmlConfig();
+			config.SetValue("Section", cmbContent.SelectedIndex.ToString());
+			foreach (Control ctrl in SectionInputs(SelectedSection()))
+			{
+				if (ctrl is ComboBox cmb) config.SetValue(ctrl.Name, cmb.SelectedIndex.ToString());
+				else if (ctrl is DateTimePicker dtp) config.SetValue(ctrl.Name, dtp.Value.ToString("yyyy-MM-dd"));
+				else config.SetValue(ctrl.Name, ctrl.Text);
+			}
+			if (config.SaveToFile(filePath) == 0)
+			{
+				AddToFileHistory(filePath);
+			}
+		}
+
+		private Control SelectedSection()
+		{
+			Control[] sections = { pnlURL, pnlPlain, pnlMail, pnlPhone, pnlWiFi, tabControl1 };
+			return sections[cmbContent.SelectedIndex];
+		}
+
+		// The inputs of a section in tab order, the order in which a user fills them.
+		private IEnumerable<Control> SectionInputs(Control parent)
+		{
+			foreach (Control ctrl in parent.Controls.Cast<Control>().OrderBy(c => c.TabIndex).ToList())
+			{
+				if (ctrl is TextBoxBase || ctrl is ComboBox || ctrl is DateTimePicker)
+				{
+					yield return ctrl;
+				}
+				else
+				{
+					foreach (Control child in SectionInputs(ctrl)) yield return child;
+				}
+			}
+		}
+
+		private void ExitMenu_Click(object sender, EventArgs e)
+		{
+			Close();
+		}
+
+		private void CancelMenu_Click(object sender, EventArgs e)
+		{
+			foreach (Control ctrl in SectionInputs(SelectedSection()))
+			{
+				if (ctrl == cmbLanguage) cmbLanguage.SelectedValue = "en";
+				else if (ctrl is ComboBox cmb) cmb.SelectedIndex = cmb == cmbSecurity ? 0 : -1;
+				else if (ctrl is DateTimePicker dtp) dtp.Value = DateTime.Today;
+				else ctrl.Text = string.Empty;
+			}
+			SetGenerateEnabled(false);
+			saveMenu.Enabled = false;
+			tsbSave.Enabled = saveMenu.Enabled;
+			switch (cmbContent.SelectedIndex)
+			{
+				case 0: _BTN0 = 0; _URL_SVE = 0; break;
+				case 1: _BTN1 = 0; _PLAIN_SVE = 0; break;
+				case 2: _BTN2 = 0; _EMAIL_SVE = 0; break;
+				case 3: _BTN3 = 0; _PHONE_SVE = 0; break;
+				case 4: _BTN4 = 0; _WIFI_SVE = 0; break;
+				case 5: _BTN5 = 0; _VCARD_SVE = 0; break;
+			}
+			Selection();
+		}
+
+		private void GenerateMenu_Click(object sender, EventArgs e)
+		{
+			int idx = cmbContent.SelectedIndex;
+			string content;
+			switch (idx)
+			{
+				case 0: content = new PayloadGenerator.Url(txtURL.Text.Trim()).ToString(); break;
+				case 1: content = rtbPlain.Text; break;
+				case 2:
+					content = new PayloadGenerator.Mail(txtEmailTo.Text.Trim(), txtSubject.Text, rtbBody.Text,
+						PayloadGenerator.Mail.MailEncoding.MAILTO).ToString();
+					break;
+				case 3: content = new PayloadGenerator.PhoneNumber(txtPhone.Text).ToString(); break;
+				case 4:
+					var auth = (PayloadGenerator.WiFi.Authentication)Enum.Parse(typeof(PayloadGenerator.WiFi.Authentication), cmbSecurity.Text);
+					content = new PayloadGenerator.WiFi(txtSSID.Text, txtPassword.Text, auth).ToString();
+					break;
+				default: content = BuildVCard(); break;
+			}
+			string[] references = { txtURL.Text, rtbPlain.Text, txtEmailTo.Text, txtPhone.Text, txtSSID.Text, txtFullName.Text };
+
+			var item = new ListViewItem() { ImageIndex = idx, Text = idx.ToString() };
+			item.SubItems.Add(cmbContent.Text);
+			item.SubItems.Add(references[idx].Trim().Replace("\n", " "));
+			item.SubItems.Add(DateTime.Now.ToString());
+			listQrCode.Items.Add(item);
+			ResetColor();
+			labRecord.Text = listQrCode.Items.Count.ToString();
+			saveHistoryMenu.Enabled = true;
+			tsbSaveHistory.Enabled = saveHistoryMenu.Enabled;
+			labHistory.Text = " QR Code History / Right-click with the Mouse:";
+			Filterenabled();
+
+			switch (idx)
+			{
+				case 0: _URL_SVE = 1; break;
+				case 1: _PLAIN_SVE = 1; break;
+				case 2: _EMAIL_SVE = 1; break;
+				case 3: _PHONE_SVE = 1; break;
+				case 4: _WIFI_SVE = 1; break;
+				case 5: _VCARD_SVE = 1; break;
+			}
+			EnableSave();
+
+			using (var qrGenerator = new QRCoder.QRCodeGenerator())
+			using (QRCodeData qrData = qrGenerator.CreateQrCode(content, QRCoder.QRCodeGenerator.ECCLevel.Q))
+			using (QRCode qrCode = new QRCode(qrData))
+			using (FrmCode frm = new FrmCode())
+			{
+				frm.QRCodeImage = qrCode.GetGraphic(20);
+				PictureBox[] boxes = { frm.PicUrl, frm.PicPlain, frm.PicMail, frm.PicPhone, frm.PicWifi, frm.PicVcard };
+				boxes[idx].BackColor = Color.Yellow;
+				boxes[idx].BorderStyle = BorderStyle.FixedSingle;
+				frm.ShowDialog(this);
+			}
+		}
+
+		private string BuildVCard()
+		{
+			string E(Control ctrl) => EscapeVCard(ctrl.Text.Trim());
+			string Compound(params string[] parts) => parts.All(string.IsNullOrEmpty) ? "" : string.Join(";", parts);
+			string Day(DateTimePicker dtp) => dtp.Checked && dtp.Value.Date != DateTime.Today ? dtp.Value.ToString("yyyyMMdd") : "";
+
+			string impp = txtIMPP.Text.Trim();
+			int space = impp.IndexOf(' ');
+			if (space > 0) impp = impp.Substring(0, space) + ":" + impp.Substring(space + 1).Trim();
+			string gender = cmbGender.Text;
+			if (gender != string.Empty) gender = gender.Substring(gender.IndexOf('(') + 1).TrimEnd(')');
+			string geo = txtLatitude.Text.Trim() != string.Empty && txtLongitude.Text.Trim() != string.Empty
+				? "geo:" + E(txtLatitude) + "," + E(txtLongitude) : "";
+
+			var properties = new List<KeyValuePair<string, string>>
+			{
+				new KeyValuePair<string, string>("FN", E(txtFullName)),
+				new KeyValuePair<string, string>("N", Compound(E(txtLastName), E(txtFirstName), E(txtMiddleNames), E(cmbPrefix), E(cmbSuffix))),
+				new KeyValuePair<string, string>("NICKNAME", E(txtNickname)),
+				new KeyValuePair<string, string>("BDAY", Day(dtpBirthday)),
+				new KeyValuePair<string, string>("ANNIVERSARY", Day(dtpAnniversary)),
+				new KeyValuePair<string, string>("GENDER", EscapeVCard(gender)),
+				new KeyValuePair<string, string>("LANG", EscapeVCard(cmbLanguage.SelectedValue as string)),
+				new KeyValuePair<string, string>("TITLE", E(txtProfessionalTitle)),
+				new KeyValuePair<string, string>("ROLE", E(txtRole)),
+				new KeyValuePair<string, string>("ORG", Compound(E(txtCompany), E(txtDepartment))),
+				new KeyValuePair<string, string>("TEL", E(txtPhonevc)),
+				new KeyValuePair<string, string>("EMAIL", E(txtEmail)),
+				new KeyValuePair<string, string>("IMPP", EscapeVCard(impp)),
+				new KeyValuePair<string, string>("URL", E(txtWebsite)),
+				new KeyValuePair<string, string>("ADR", Compound(E(txtPOBox), E(txtExtendedAddress), E(txtStreet), E(txtCity),
+					E(txtStateProvince), E(txtPostalCode), E(txtCountry))),
+				new KeyValuePair<string, string>("GEO", geo),
+			};
+
+			List<string> lines = new List<string>() { "BEGIN:VCARD", "VERSION:4.0" };
+			foreach (var property in properties)
+			{
+				if (property.Value != string.Empty) lines.Add(property.Key + ":" + property.Value);
+			}
+			lines.Add("END:VCARD");
+			return string.Join("\r\n", lines);
+		}
+
+		private void Filterenabled()
+		{
+			cmbFieldFilter.Enabled = listQrCode.Items.Count > 0;
+			txtFilter.Enabled = cmbFieldFilter.Enabled;
+			TxtFilter_TextChanged(txtFilter, EventArgs.Empty);
+		}
+
+		private void LoadHistoryMenu_Click(object sender, EventArgs e)
+		{
+			LoadHistoryFile();
+		}
+
+		private void SaveHistoryMenu_Click(object sender, EventArgs e)
+		{
+			SaveHistoryFile();
+		}
+
+		private void InitializeOriginalItems()
+		{
+			labRecord.Text = listQrCode.Items.Count.ToString();
+			saveHistoryMenu.Enabled = listQrCode.Items.Count > 0;
+			tsbSaveHistory.Enabled = saveHistoryMenu.Enabled;
+			Filterenabled();
+		}
+
+		private void ContentsMenu_Click(object sender, EventArgs e)
+		{
+			string f = Path.Combine(_DIR_PATH, "QRCodeGenerator.chm");
+			if (File.Exists(f))
+			{
+				Help.ShowHelp(this, f);
+			}
+		}
+
+		private void AboutMenu_Click(object sender, EventArgs e)
+		{
+			using (FrmAbout frm = new FrmAbout())
+			{
+				frm.ShowDialog(this);
+			}
+		}
+		#endregion // MENUS
 
 		private void ToolbarButton_MouseEnter(object sender, EventArgs e)
 		{

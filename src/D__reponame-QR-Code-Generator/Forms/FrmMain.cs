@@ -239,7 +239,6 @@ namespace QRCodeGenerator
         private PictureBox picMail1;
         private PictureBox picPlain1;
         private PictureBox picUrl1;
-        private IContainer components = null;
 
         public FrmMain()
         {

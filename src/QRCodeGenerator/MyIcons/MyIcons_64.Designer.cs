@@ -1,0 +1,35 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Globalization;
+using System.Resources;
+
+namespace QRCodeGenerator.MyIcons;
+
+[GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "17.0.0.0")]
+[DebuggerNonUserCode]
+internal class MyIcons_64
+{
+    private static ResourceManager resourceMan;
+
+    private static CultureInfo resourceCulture;
+
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    internal static ResourceManager ResourceManager
+    {
+        get
+        {
+            if (resourceMan == null)
+            {
+                ResourceManager resourceManager = new ResourceManager("QRCodeGenerator.MyIcons.MyIcons_64", typeof(MyIcons_64).Assembly);
+                resourceMan = resourceManager;
+            }
+
+            return resourceMan;
+        }
+    }
+
+    internal static byte[] _64_Phone => (byte[])ResourceManager.GetObject("64_Phone", resourceCulture);
+
+    internal static byte[] _64_QR_Code => (byte[])ResourceManager.GetObject("64_QR_Code", resourceCulture);
+}
