@@ -99,11 +99,11 @@ namespace QRCodeGenerator.Tests
 			FillRequiredVCard();
 			Get<TextBox>("txtFullName").Text = "Lee, Ann";
 			Get<TextBox>("txtCompany").Text = "A;B";
-			Get<TextBox>("txtStreet").Text = "1 Main St\\2";
+			Get<TextBox>("txtStreet").Text = "1 Main St\r\nBack\\2";
 			string vcard = Generate();
 			Assert.Contains("\r\nFN:Lee\\, Ann\r\n", vcard);
 			Assert.Contains("\r\nORG:A\\;B;\r\n", vcard);
-			Assert.Contains("\r\nADR:;;1 Main St\\\\2;;;;Canada\r\n", vcard);
+			Assert.Contains("\r\nADR:;;1 Main St\\nBack\\\\2;;;;Canada\r\n", vcard);
 			Assert.DoesNotContain("NICKNAME", vcard);
 			Assert.DoesNotContain("GEO", vcard);
 		}
