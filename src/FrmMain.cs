@@ -70,9 +70,6 @@ namespace QRCodeGenerator
 				sfd.FileName = "QR Code history.txt";
 				if (sfd.ShowDialog() == DialogResult.OK)
 				{
-					historyFilePath = sfd.FileName;
-					tlabFile.Text = "QR Code History: " + historyFilePath;
-
 					List<string> lines = new List<string>() { HistoryHeader };
 					foreach (ListViewItem item in listQrCode.Items)
 					{
@@ -86,9 +83,14 @@ namespace QRCodeGenerator
 
 					try
 					{
-						File.WriteAllLines(historyFilePath, lines, Encoding.UTF8);
+						File.WriteAllLines(sfd.FileName, lines, Encoding.UTF8);
+						historyFilePath = sfd.FileName;
+						tlabFile.Text = "QR Code History: " + historyFilePath;
 					}
-					catch { }
+					catch (Exception ex)
+					{
+						MessageBox.Show(ex.Message, ForAllUnits._BOX_ERR, MessageBoxButtons.OK, MessageBoxIcon.Error);
+					}
 				}
 			}
 		}
@@ -199,6 +201,10 @@ namespace QRCodeGenerator
 			if (config.SaveToFile(filePath) == 0)
 			{
 				AddToFileHistory(filePath);
+			}
+			else
+			{
+				MessageBox.Show("The values could not be saved.", ForAllUnits._BOX_ERR, MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 
@@ -556,7 +562,10 @@ namespace QRCodeGenerator
 					File.WriteAllLines(historyFilePath, lines, Encoding.UTF8);
 				}
 			}
-			catch { }
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message, ForAllUnits._BOX_ERR, MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
 		}
 		private void ResetColor() //defult color
 		{
@@ -679,7 +688,7 @@ namespace QRCodeGenerator
 				_tt.Set(textBox, string.Empty);
 				SetGenerateEnabled(isValid);
 				if (cmbContent.SelectedIndex == 0) _BTN0 = isValid ? 1 : 0;
-				if (cmbContent.SelectedIndex == 5) _BTN5 = isValid ? 1 : 0;
+				if (cmbContent.SelectedIndex == 5) CheckRequiredFields();
 				Selection();
 				return true;
 			}

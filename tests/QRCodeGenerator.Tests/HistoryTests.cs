@@ -87,6 +87,24 @@ namespace QRCodeGenerator.Tests
 			Assert.Equal(Color(0), History.Items[0].BackColor);
 		}
 
+		[Fact]
+		public void AHistoryThatCannotBeWrittenIsReported()
+		{
+			string path = WriteHistory("0|URL|https://a.example|9/1/2024 10:00:00 AM");
+			string unwritable = Path.Combine(Folder, "missing", "saved.txt");
+			string error = Record.Exception(() => File.WriteAllText(unwritable, "")).Message;
+			LoadHistory(path);
+
+			Ui.Answer(() => Get<ToolStripMenuItem>("saveHistoryMenu").PerformClick(), Ui.Choose(unwritable),
+				Ui.Press("OK", ForAllUnits._BOX_ERR, error));
+			Assert.Equal("QR Code History: " + path, Get<ToolStripStatusLabel>("tlabFile").Text);
+
+			File.Delete(path);
+			Directory.CreateDirectory(path); // the file can no longer be written
+			error = Record.Exception(() => File.WriteAllText(path, "")).Message;
+			Ui.Answer(() => Get<ToolStripMenuItem>("savePopupMenu").PerformClick(), Ui.Press("OK", ForAllUnits._BOX_ERR, error));
+		}
+
 		private static System.Drawing.Color Color(int index) => index % 2 == 0 ? System.Drawing.Color.Bisque : System.Drawing.Color.Lavender;
 
 		[Fact]

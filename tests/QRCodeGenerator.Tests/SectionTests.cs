@@ -40,6 +40,19 @@ namespace QRCodeGenerator.Tests
 		}
 
 		[Fact]
+		public void TheVCardWebsiteLeavesGenerateToTheRequiredFields()
+		{
+			Select(5);
+			TextBox website = Get<TextBox>("txtWebsite");
+			website.Text = "https://example.org";
+			Assert.False(Get<ToolStripMenuItem>("generateMenu").Enabled);
+
+			FillRequiredVCard();
+			website.Text = string.Empty;
+			Assert.True(Get<ToolStripMenuItem>("generateMenu").Enabled);
+		}
+
+		[Fact]
 		public void FieldsAreCutToTheirLength()
 		{
 			Select(3);

@@ -80,6 +80,18 @@ namespace QRCodeGenerator.Tests
 		}
 
 		[Fact]
+		public void ValuesThatCannotBeWrittenAreReported()
+		{
+			Get<TextBox>("txtURL").Text = "https://example.org";
+			Generate();
+
+			Ui.Answer(() => Get<ToolStripMenuItem>("saveMenu").PerformClick(), Ui.Choose(Path.Combine(Folder, "missing", "url.xml")),
+				Ui.Press("OK", ForAllUnits._BOX_ERR, "The values could not be saved."));
+
+			Assert.Empty(Get<ListView>("listFiles").Items);
+		}
+
+		[Fact]
 		public void AFileIsListedOnceInTheUsedFiles()
 		{
 			string path = Path.Combine(Folder, "url.xml");
