@@ -36,14 +36,14 @@ public class FileIconExtractor
     public static Icon GetIcon(string filePath, bool smallIcon = true)
     {
         SHFILEINFO psfi = default(SHFILEINFO);
-        uint num = (uint)(256 | (smallIcon ? 1 : 0));
-        if (SHGetFileInfo(filePath, 0u, ref psfi, (uint)Marshal.SizeOf(psfi), num) == IntPtr.Zero)
+        uint flags = SHGFI_ICON | (smallIcon ? SHGFI_SMALLICON : SHGFI_LARGEICON);
+        if (SHGetFileInfo(filePath, 0u, ref psfi, (uint)Marshal.SizeOf(psfi), flags) == IntPtr.Zero)
         {
             return null;
         }
 
-        Icon result = (Icon)Icon.FromHandle(psfi.hIcon).Clone();
+        Icon icon = (Icon)Icon.FromHandle(psfi.hIcon).Clone();
         DestroyIcon(psfi.hIcon);
-        return result;
+        return icon;
     }
 }
