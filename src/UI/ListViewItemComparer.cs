@@ -18,15 +18,15 @@ public class ListViewItemComparer : IComparer
 
     public int Compare(object x, object y)
     {
-        string text = ((ListViewItem)x).SubItems[col].Text;
-        string text2 = ((ListViewItem)y).SubItems[col].Text;
-        if (col == 3 && DateTime.TryParse(text, out var result) && DateTime.TryParse(text2, out var result2))
+        string textX = ((ListViewItem)x).SubItems[col].Text;
+        string textY = ((ListViewItem)y).SubItems[col].Text;
+        if (col == 3 && DateTime.TryParse(textX, out var dateX) && DateTime.TryParse(textY, out var dateY))
         {
-            int num = DateTime.Compare(result, result2);
-            return ascending ? num : (-num);
+            int dateOrder = DateTime.Compare(dateX, dateY);
+            return ascending ? dateOrder : (-dateOrder);
         }
 
-        int num2 = string.Compare(text, text2, StringComparison.OrdinalIgnoreCase);
-        return ascending ? num2 : (-num2);
+        int textOrder = string.Compare(textX, textY, StringComparison.OrdinalIgnoreCase);
+        return ascending ? textOrder : (-textOrder);
     }
 }

@@ -40,24 +40,21 @@ public class PrivateXmlConfig
 
         for (int i = 0; i < documentElement.ChildNodes.Count; i++)
         {
-            XmlNode namedItem = documentElement.ChildNodes[i].Attributes?.GetNamedItem("Name");
-            if (namedItem == null)
+            XmlNode nameAttribute = documentElement.ChildNodes[i].Attributes?.GetNamedItem("Name");
+            if (nameAttribute == null)
             {
                 continue;
             }
 
-            XmlNode namedItem2 = documentElement.ChildNodes[i].Attributes.GetNamedItem("Value");
-            string text = namedItem.Value;
-            m_aFields.Add(text);
-            if (namedItem2 != null)
+            XmlNode valueAttribute = documentElement.ChildNodes[i].Attributes.GetNamedItem("Value");
+            m_aFields.Add(nameAttribute.Value);
+            if (valueAttribute != null)
             {
-                text = namedItem2.Value;
-                m_aValues.Add(text);
+                m_aValues.Add(valueAttribute.Value);
             }
             else
             {
-                text = "";
-                m_aValues.Add(text);
+                m_aValues.Add("");
             }
         }
 
@@ -117,24 +114,24 @@ public class PrivateXmlConfig
 
     public void SetValue(string strField, string strValue)
     {
-        int num = -1;
+        int index = -1;
         for (int i = 0; i < m_aFields.Count; i++)
         {
             if ((string)m_aFields[i] == strField)
             {
-                num = i;
+                index = i;
                 break;
             }
         }
 
-        if (num == -1)
+        if (index == -1)
         {
             m_aFields.Add(strField);
             m_aValues.Add(strValue);
             return;
         }
 
-        m_aFields[num] = strField;
-        m_aValues[num] = strValue;
+        m_aFields[index] = strField;
+        m_aValues[index] = strValue;
     }
 }
