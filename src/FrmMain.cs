@@ -43,7 +43,7 @@ namespace QRCodeGenerator
 					listQrCode.Items.Clear();
 					for (int i = 1; i < allLines.Length; i++)
 					{
-						string[] parts = allLines[i].Split(new[] { "|" }, StringSplitOptions.None);
+						string[] parts = allLines[i].Split(new[] { HistorySeparator }, StringSplitOptions.None);
 						if (parts.Length != 4) continue;
 						if (!int.TryParse(parts[0], out int number) || number < 0 || number > 5) continue;
 
@@ -73,7 +73,7 @@ namespace QRCodeGenerator
 					List<string> lines = new List<string>() { HistoryHeader };
 					foreach (ListViewItem item in listQrCode.Items)
 					{
-						string line = string.Join("|", new[] {
+						string line = string.Join(HistorySeparator, new[] {
 					item.ImageIndex.ToString(),
 					item.SubItems[1].Text,
 					item.SubItems[2].Text.Replace("\r\n", " "),
@@ -552,7 +552,7 @@ namespace QRCodeGenerator
 					List<string> lines = new List<string>() { HistoryHeader };
 					foreach (ListViewItem item in listQrCode.Items)
 					{
-						string line = string.Join("|", new[] {
+						string line = string.Join(HistorySeparator, new[] {
 					item.ImageIndex.ToString(),
 					item.SubItems[1].Text,
 					item.SubItems[2].Text.Replace("\r\n", " "),
