@@ -578,7 +578,7 @@ namespace QRCodeGenerator
 		}
 		private void CmbContent_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			bool flag = false;
+			bool canGenerate = false;
 			saveMenu.Enabled = false;
 			tsbSave.Enabled = false;
 			pnlURL.Visible = false;
@@ -591,40 +591,40 @@ namespace QRCodeGenerator
 			{
 				case 0:
 					pnlURL.Visible = true;
-					txtURL.Focus(); flag = _BTN0 == 1;
+					txtURL.Focus(); canGenerate = _BTN0 == 1;
 					if (_URL_SVE == 1) EnableSave(); break;
 				case 1:
 					pnlPlain.Visible = true;
-					rtbPlain.Focus(); flag = _BTN1 == 1;
+					rtbPlain.Focus(); canGenerate = _BTN1 == 1;
 					if (_PLAIN_SVE == 1) EnableSave(); break;
 				case 2:
 					pnlMail.Visible = true;
-					txtEmailTo.Focus(); flag = _BTN2 == 1;
+					txtEmailTo.Focus(); canGenerate = _BTN2 == 1;
 					if (_EMAIL_SVE == 1) EnableSave(); break;
 				case 3:
 					pnlPhone.Visible = true;
-					txtPhone.Focus(); flag = _BTN3 == 1;
+					txtPhone.Focus(); canGenerate = _BTN3 == 1;
 					if (_PHONE_SVE == 1) EnableSave(); break;
 				case 4:
 					pnlWiFi.Visible = true;
-					txtSSID.Focus(); flag = _BTN4 == 1;
+					txtSSID.Focus(); canGenerate = _BTN4 == 1;
 					if (_WIFI_SVE == 1) EnableSave(); break;
 				case 5:
 					tabControl1.Visible = true;
-					txtFullName.Focus(); flag = _BTN5 == 1;
+					txtFullName.Focus(); canGenerate = _BTN5 == 1;
 					if (_VCARD_SVE == 1) EnableSave(); break;
 			}
-			generateMenu.Enabled = flag;
-			tsbGenerate.Enabled = flag;
-			cancelMenu.Enabled = flag;
-			tsbCancel.Enabled = flag;
+			generateMenu.Enabled = canGenerate;
+			tsbGenerate.Enabled = canGenerate;
+			cancelMenu.Enabled = canGenerate;
+			tsbCancel.Enabled = canGenerate;
 			Selection();
 		}
 		private void Selection()
 		{
-			bool odk = generateMenu.Enabled;
-			tlabStatus.Text = odk ? "Status: ON" : "Status: OFF";
-			tlabLed.Image = odk ? ContentImages[ContentType.LedGreen] : ContentImages[ContentType.LedRed];
+			bool canGenerate = generateMenu.Enabled;
+			tlabStatus.Text = canGenerate ? "Status: ON" : "Status: OFF";
+			tlabLed.Image = canGenerate ? ContentImages[ContentType.LedGreen] : ContentImages[ContentType.LedRed];
 			tlabSelect.Text = "Section " + cmbContent.Text + " Selected";
 			ContentImages.TryGetValue((ContentType)cmbContent.SelectedIndex, out Image img);
 			tlabImg.Image = img;
@@ -705,8 +705,7 @@ namespace QRCodeGenerator
 			_BTN1 = 0;
 			labPlainCh.Text = string.Format("{0} / 1200", rtbPlain.Text.Length);
 			string text = rtbPlain.Text;
-			int TextLength = text.Length;
-			if (TextLength > 1200)
+			if (text.Length > 1200)
 			{
 				rtbPlain.Text = text.Substring(0, 1200);
 				rtbPlain.SelectionStart = 1200;
@@ -992,7 +991,7 @@ namespace QRCodeGenerator
 						.Replace("\n", "\\n")
 						.Replace("\r", "\\n");
 		}
-		private void LimitTextBoxLength(object sender, int maxLength, bool enableVCard = false, bool callCheckFields = false)
+		private void LimitTextBoxLength(object sender, int maxLength, bool checkPhone = false, bool callCheckFields = false)
 		{
 			TextBox tb = sender as TextBox;
 			if (tb == null) return;
@@ -1008,13 +1007,13 @@ namespace QRCodeGenerator
 				counter.Text = $"{tb.Text.Length} / {maxLength}";
 			}
 
-			if (enableVCard && cmbContent.SelectedIndex == 3)
+			if (checkPhone && cmbContent.SelectedIndex == 3)
 			{
-				bool sel = txtPhone.Text.Length > 0;
-				generateMenu.Enabled = sel;
-				tsbGenerate.Enabled = sel;
-				cancelMenu.Enabled = sel;
-				tsbCancel.Enabled = sel;
+				bool hasPhone = txtPhone.Text.Length > 0;
+				generateMenu.Enabled = hasPhone;
+				tsbGenerate.Enabled = hasPhone;
+				cancelMenu.Enabled = hasPhone;
+				tsbCancel.Enabled = hasPhone;
 				Selection();
 				_BTN3 = 1;
 			}
@@ -1026,19 +1025,19 @@ namespace QRCodeGenerator
 		}
 		private void LimitTextBoxLength20(object sender, EventArgs e)
 		{
-			LimitTextBoxLength(sender, 20, enableVCard: true, callCheckFields: true);
+			LimitTextBoxLength(sender, 20, checkPhone: true, callCheckFields: true);
 		}
 		private void LimitTextBoxLength50(object sender, EventArgs e)
 		{
-			LimitTextBoxLength(sender, 50, enableVCard: false, callCheckFields: true);
+			LimitTextBoxLength(sender, 50, checkPhone: false, callCheckFields: true);
 		}
 		private void LimitTextBoxLength80(object sender, EventArgs e)
 		{
-			LimitTextBoxLength(sender, 80, enableVCard: false, callCheckFields: false);
+			LimitTextBoxLength(sender, 80, checkPhone: false, callCheckFields: false);
 		}
 		private void LimitTextBoxLength100(object sender, EventArgs e)
 		{
-			LimitTextBoxLength(sender, 100, enableVCard: false, callCheckFields: true);
+			LimitTextBoxLength(sender, 100, checkPhone: false, callCheckFields: true);
 		}
 		private void CapitalizeFirstChar_KeyPress(object sender, KeyPressEventArgs e)
 		{
