@@ -26,7 +26,6 @@ namespace QRCodeGenerator
         private int _PHONE_SVE = 0;
         private int _WIFI_SVE = 0;
         private int _VCARD_SVE = 0;
-        private int _QR_COL = 0;
         private int sortColumnIndex = -1;
 
         private const string HistoryHeader = "## QR_CODE_GENERATOR_HISTORY_V1";

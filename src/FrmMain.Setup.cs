@@ -20,7 +20,6 @@ namespace QRCodeGenerator
             _tt = new ToolTipManager();
             Text = ForAllUnits._VER;
             this.Icon = Icon.ExtractAssociatedIcon(Assembly.GetExecutingAssembly().Location);
-            Text = ForAllUnits._VER;
             BackColor = Color.Gainsboro;
 
             this.MaximizeBox = false;
@@ -274,7 +273,6 @@ namespace QRCodeGenerator
             cmbLanguage.DisplayMember = "Display";
             cmbLanguage.ValueMember = "Code";
             cmbLanguage.SelectedValue = "en";
-            cmbLanguage.DropDownStyle = cmbContent.DropDownStyle;
             cmbLanguage.Cursor = cmbContent.Cursor;
             _tt.Set(cmbLanguage, "Select your Language");
             dtpBirthday.Cursor = cmbContent.Cursor;

@@ -1116,16 +1116,6 @@ namespace QRCodeGenerator
 				textBox.BackColor = Color.White;
 			}
 		}
-		protected override void OnFormClosing(FormClosingEventArgs e)
-		{
-			base.OnFormClosing(e);
-			try
-			{
-			}
-			catch
-			{
-			}
-		}
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing && (components != null))
