@@ -146,12 +146,14 @@ namespace QRCodeGenerator {
                 rk = rk.OpenSubKey(@"Software\Microsoft\Shared Tools\MSInfo");
                 if (rk != null) {
                     obj = rk.GetValue("Path");
+                    rk.Close();
                 }
 
                 if (obj == null) {
                     rk = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"Software\Microsoft\Shared Tools Location");
                     if (rk != null) {
                         obj = rk.GetValue("MSInfo");
+                        rk.Close();
                         if (obj != null) {
                             strPath = System.IO.Path.Combine(obj.ToString(), "MSInfo32.exe");
                         }

@@ -121,7 +121,12 @@ namespace QRCodeGenerator {
                             break;
                     }
 
-                    this.picQRCode.Image.Save(sf.FileName, format);
+                    try {
+                        this.picQRCode.Image.Save(sf.FileName, format);
+                    }
+                    catch (System.Exception ex) {
+                        _ = System.Windows.Forms.MessageBox.Show(ex.Message, UI.ForAllUnits._BOX_ERR, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+                    }
                 }
             }
         }

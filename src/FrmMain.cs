@@ -44,6 +44,7 @@ namespace QRCodeGenerator
 					for (int i = 1; i < allLines.Length; i++)
 					{
 						string[] parts = allLines[i].Split(new[] { HistorySeparator }, StringSplitOptions.None);
+						if (parts.Length > 4) parts = new[] { parts[0], parts[1], string.Join(HistorySeparator, parts, 2, parts.Length - 3), parts[parts.Length - 1] };
 						if (parts.Length != 4) continue;
 						if (!int.TryParse(parts[0], out int number) || number < 0 || number > 5) continue;
 
@@ -100,7 +101,7 @@ namespace QRCodeGenerator
 			string fileName = Path.GetFileName(filePath);
 			foreach (ListViewItem item in listFiles.Items)
 			{
-				if (string.Equals(item.Text, fileName, StringComparison.OrdinalIgnoreCase)) return;
+				if (string.Equals(item.ToolTipText, filePath, StringComparison.OrdinalIgnoreCase)) return;
 			}
 
 			// Extrae y almacena el ícono usando FileIconExtractor

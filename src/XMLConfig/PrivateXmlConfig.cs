@@ -78,24 +78,35 @@ public class PrivateXmlConfig
             return 2u;
         }
 
-        xmlTextWriter.WriteStartDocument();
-        xmlTextWriter.WriteWhitespace("\r\n");
-        xmlTextWriter.WriteStartElement("Configuration");
-        xmlTextWriter.WriteWhitespace("\r\n");
-        for (int i = 0; i < m_aFields.Count; i++)
+        try
         {
-            xmlTextWriter.WriteWhitespace("\t");
-            xmlTextWriter.WriteStartElement("Key");
-            xmlTextWriter.WriteAttributeString("Name", (string)m_aFields[i]);
-            xmlTextWriter.WriteAttributeString("Value", (string)m_aValues[i]);
+            xmlTextWriter.WriteStartDocument();
+            xmlTextWriter.WriteWhitespace("\r\n");
+            xmlTextWriter.WriteStartElement("Configuration");
+            xmlTextWriter.WriteWhitespace("\r\n");
+            for (int i = 0; i < m_aFields.Count; i++)
+            {
+                xmlTextWriter.WriteWhitespace("\t");
+                xmlTextWriter.WriteStartElement("Key");
+                xmlTextWriter.WriteAttributeString("Name", (string)m_aFields[i]);
+                xmlTextWriter.WriteAttributeString("Value", (string)m_aValues[i]);
+                xmlTextWriter.WriteEndElement();
+                xmlTextWriter.WriteWhitespace("\r\n");
+            }
+
             xmlTextWriter.WriteEndElement();
             xmlTextWriter.WriteWhitespace("\r\n");
+            xmlTextWriter.WriteEndDocument();
+        }
+        catch (Exception)
+        {
+            return 3u;
+        }
+        finally
+        {
+            xmlTextWriter.Close();
         }
 
-        xmlTextWriter.WriteEndElement();
-        xmlTextWriter.WriteWhitespace("\r\n");
-        xmlTextWriter.WriteEndDocument();
-        xmlTextWriter.Close();
         return 0u;
     }
 

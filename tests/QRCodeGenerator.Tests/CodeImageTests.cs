@@ -55,5 +55,18 @@ namespace QRCodeGenerator.Tests
 				Ui.Answer(() => PressSave(frm), Ui.Press("OK", ForAllUnits._BOX_ERR, "No QR code to save."));
 			}
 		}
+
+		[Fact]
+		public void AnImageThatCannotBeWrittenIsReported()
+		{
+			string png = Path.Combine(Folder, "missing", "code.png");
+			string error = Record.Exception(() => new System.Drawing.Bitmap(1, 1).Save(png, System.Drawing.Imaging.ImageFormat.Png)).Message;
+			using (FrmCode frm = new FrmCode())
+			{
+				frm.QRCodeImage = new System.Drawing.Bitmap(40, 40);
+				frm.Show();
+				Ui.Answer(() => PressSave(frm), Ui.Choose(png), Ui.Press("OK", ForAllUnits._BOX_ERR, error));
+			}
+		}
 	}
 }

@@ -34,7 +34,7 @@ namespace QRCodeGenerator.Tests
 		public void GeneratedRowsSaveAndLoadBack()
 		{
 			string path = Path.Combine(Folder, "saved.txt");
-			Get<TextBox>("txtURL").Text = "https://example.org";
+			Get<TextBox>("txtURL").Text = "https://example.org/?q=a|b";
 			Generate();
 			Select(3);
 			Get<TextBox>("txtPhone").Text = "+4912345";

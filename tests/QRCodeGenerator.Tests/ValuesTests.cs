@@ -87,7 +87,13 @@ namespace QRCodeGenerator.Tests
 
 			Ui.Answer(() => Get<ToolStripMenuItem>("saveMenu").PerformClick(), Ui.Choose(Path.Combine(Folder, "missing", "url.xml")),
 				Ui.Press("OK", ForAllUnits._BOX_ERR, "The values could not be saved."));
+			Assert.Empty(Get<ListView>("listFiles").Items);
 
+			string path = Path.Combine(Folder, "url.xml");
+			Get<TextBox>("txtURL").Text = "https://example.org/\uD800"; // a lone surrogate cannot be written as XML
+			Ui.Answer(() => Get<ToolStripMenuItem>("saveMenu").PerformClick(), Ui.Choose(path),
+				Ui.Press("OK", ForAllUnits._BOX_ERR, "The values could not be saved."));
+			File.WriteAllText(path, string.Empty); // the failed save left the file closed
 			Assert.Empty(Get<ListView>("listFiles").Items);
 		}
 
@@ -101,6 +107,10 @@ namespace QRCodeGenerator.Tests
 			Load(path);
 			Load(path);
 			Assert.Single(Get<ListView>("listFiles").Items);
+
+			Directory.CreateDirectory(Path.Combine(Folder, "other"));
+			Save(Path.Combine(Folder, "other", "url.xml"));
+			Assert.Equal(2, Get<ListView>("listFiles").Items.Count);
 		}
 	}
 }
